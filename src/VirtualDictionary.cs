@@ -1,0 +1,74 @@
+using UnityEngine;
+using System.Collections;
+using System;
+
+public class VirtualDictionary 
+{
+	public Hashtable wordTable = new Hashtable (500000);
+	
+	public void setUpDictionary()
+	{
+		TextAsset textFile = (TextAsset)Resources.Load("myDictionary", typeof(TextAsset));
+		// Splitting on newline only leaves any carriage return attached to the last word of each
+		// line.
+		string[] lines = textFile.text.Split("\n" [0]);
+
+		foreach ( string line in lines ) // for every sentence in the wordbook 
+		{
+			// Split with no arguments breaks on whitespace, so runs of spaces yield empty strings
+			// that are stored like words.
+			string[] words = line.Split( ); // for every word in a sentence split and interate over all of them
+			foreach ( string sortableWord in words ) 
+			{
+				string orderWord = Sort(sortableWord); //sort the word in alpahbetical order. 
+
+				// Keys are string hash codes widened to double, so two different sorted strings
+				// with equal hashes share one entry.
+				double hashKey = orderWord.GetHashCode(); // generate the hashkey to the sorted string
+
+				// Anagrams collect in one space-separated value; sorting "dog" and "god" both
+				// gives "dgo".
+				if (wordTable.ContainsKey(hashKey))      // if the key is already there ie two words when soreted are the same
+				{										 //eg dog and god are both dgo in alpahbetical order
+					string tempWord = (string)wordTable[hashKey]; //take what was there
+					tempWord += " " + sortableWord;				  // add the incoming new word to the back of the string
+					wordTable.Remove(hashKey);                    //remove the old entry
+					wordTable.Add(hashKey, tempWord);			  //enter the new value in place of the old one
+				}
+				else	// if the Key was not there add the new string at that hash and move on
+				{
+					wordTable.Add(hashKey, sortableWord);
+				}
+			}
+		}
+	}
+
+	//should be O(nlogn) for sort function
+	public static string Sort(string s)
+	{
+		char[] characters = s.ToCharArray();
+		// Sort is by char value, so case matters: "Dog" and "god" get different keys.
+		Array.Sort(characters);
+		return new string(characters);
+	}
+
+	//determine if our virtual word dictionary has the value of the sorted input in it
+	public string SolveFor(string hrmIWonder)
+	{
+		string anwser = string.Empty;
+		// The lookup key must be built exactly as in setUpDictionary, sort then hash, or no entry
+		// will ever match.
+		string key = Sort(hrmIWonder);
+		double hash = key.GetHashCode();
+		if (wordTable.ContainsKey (hash))     //if we fint the word that was input return it's value parsed from hash to string
+		{
+			anwser = "Results for: " + hrmIWonder + " - " + (string)wordTable[hash];
+		}else
+		{
+			anwser = "No possible anwsers with the given letters of: " + hrmIWonder;
+		}
+		return anwser;
+	}
+
+
+}
