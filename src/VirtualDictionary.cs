@@ -22,9 +22,7 @@ public class VirtualDictionary
 			{
 				string orderWord = Sort(sortableWord); //sort the word in alpahbetical order. 
 
-				// Keys are string hash codes widened to double, so two different sorted strings
-				// with equal hashes share one entry.
-				double hashKey = orderWord.GetHashCode(); // generate the hashkey to the sorted string
+				string hashKey = orderWord; // the sorted string is the key, which the table hashes
 
 				// Anagrams collect in one space-separated value; sorting "dog" and "god" both
 				// gives "dgo".
@@ -46,8 +44,8 @@ public class VirtualDictionary
 	//should be O(nlogn) for sort function
 	public static string Sort(string s)
 	{
-		char[] characters = s.ToCharArray();
-		// Sort is by char value, so case matters: "Dog" and "god" get different keys.
+		char[] characters = s.ToLowerInvariant().ToCharArray();
+		// Lower-cased first, so "Dog" and "god" get the same key.
 		Array.Sort(characters);
 		return new string(characters);
 	}
@@ -56,10 +54,10 @@ public class VirtualDictionary
 	public string SolveFor(string hrmIWonder)
 	{
 		string anwser = string.Empty;
-		// The lookup key must be built exactly as in setUpDictionary, sort then hash, or no entry
+		// The lookup key must be built exactly as in setUpDictionary, the sorted string, or no entry
 		// will ever match.
 		string key = Sort(hrmIWonder);
-		double hash = key.GetHashCode();
+		string hash = key;
 		if (wordTable.ContainsKey (hash))     //if we fint the word that was input return it's value parsed from hash to string
 		{
 			anwser = "Results for: " + hrmIWonder + " - " + (string)wordTable[hash];

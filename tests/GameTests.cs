@@ -46,6 +46,9 @@ public class GameTests
 		input.text = "tinsel";
 		click(solver, 476, 248);
 		Assert.Equal("Results for: tinsel - listen silent enlist tinsel", solver.SolutionOutput.text);
+		input.text = "Silent";
+		click(solver, 476, 248);
+		Assert.Equal("Results for: Silent - listen silent enlist tinsel", solver.SolutionOutput.text);
 		input.text = "xqz";
 		click(solver, 476, 248);
 		Assert.Equal("No possible anwsers with the given letters of: xqz", solver.SolutionOutput.text);
