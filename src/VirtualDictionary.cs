@@ -51,21 +51,20 @@ public class VirtualDictionary
 	}
 
 	//determine if our virtual word dictionary has the value of the sorted input in it
-	public string SolveFor(string hrmIWonder)
+	public string SolveFor(string input)
 	{
-		string anwser = string.Empty;
+		string answer = string.Empty;
 		// The lookup key must be built exactly as in setUpDictionary, the sorted string, or no entry
 		// will ever match.
-		string key = Sort(hrmIWonder);
-		string hash = key;
-		if (wordTable.ContainsKey (hash))     //if we fint the word that was input return it's value parsed from hash to string
+		string key = Sort(input);
+		if (wordTable.ContainsKey (key))     //if we fint the word that was input return it's value parsed from hash to string
 		{
-			anwser = "Results for: " + hrmIWonder + " - " + (string)wordTable[hash];
+			answer = "Results for: " + input + " - " + wordTable[key];
 		}else
 		{
-			anwser = "No possible anwsers with the given letters of: " + hrmIWonder;
+			answer = "No possible anwsers with the given letters of: " + input;
 		}
-		return anwser;
+		return answer;
 	}
 
 
