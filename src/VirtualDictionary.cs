@@ -20,9 +20,7 @@ public class VirtualDictionary
 			string[] words = line.Split( ); // for every word in a sentence split and interate over all of them
 			foreach ( string sortableWord in words ) 
 			{
-				string orderWord = Sort(sortableWord); //sort the word in alpahbetical order. 
-
-				string hashKey = orderWord; // the sorted string is the key, which the table hashes
+				string hashKey = Sort(sortableWord); //sort the word in alpahbetical order. 
 
 				// Anagrams collect in one space-separated value; sorting "dog" and "god" both
 				// gives "dgo".
